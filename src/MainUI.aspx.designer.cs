@@ -1,0 +1,7 @@
+namespace PM
+{
+    public partial class MainUI
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+    }
+}
